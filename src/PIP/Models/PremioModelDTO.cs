@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 
 namespace PIP.Models
@@ -36,9 +37,7 @@ namespace PIP.Models
         public DateTime GetDataInicio()
         {
             DateTime resultado;
-            // TryParse uses the current culture, so the same date string can parse differently or
-            // fail on another device locale.
-            if (DateTime.TryParse(data_inicio, out resultado))
+            if (DateTime.TryParse(data_inicio, CultureInfo.InvariantCulture, DateTimeStyles.None, out resultado))
             {
                 return resultado;
             }
@@ -50,7 +49,7 @@ namespace PIP.Models
         public DateTime GetDataTermino()
         {
             DateTime resultado;
-            if (DateTime.TryParse(data_termino, out resultado))
+            if (DateTime.TryParse(data_termino, CultureInfo.InvariantCulture, DateTimeStyles.None, out resultado))
             {
                 return resultado;
             }
